@@ -1,6 +1,5 @@
 using System;
 using System.Activities;
-using System.Activities.XamlIntegration;
 
 namespace UiPath {
     public static class MapFilePathToActivity_93063903935340c8aab522ec692cb083

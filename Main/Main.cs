@@ -1,0 +1,5 @@
+namespace _3_레코딩 {
+    public class Main : System.Activities.Activity
+    {
+    }
+}
